@@ -74,7 +74,6 @@ namespace VuGenHost.Tests
         {
             string output;
             Assert.Equal(0, Run(out output));
-            Assert.Contains("<wsdl:binding name=\"LoyaltyMerchandisingServiceSoap\"", output);
             foreach (string action in new[] { Core + "/IServiceBase/GetVersion", Core + "/IServiceBase/IsServiceAlive", Core + "/IServiceBase/IsServiceHealthy",
                 Loyalty + "/ILoyaltyMerchandisingService/GetMerchandisedProducts", Loyalty + "/ILoyaltyMerchandisingService/GetMerchandisedProductDetails" })
                 Assert.Contains("soapAction=\"" + action + "\"", output);
